@@ -1,0 +1,108 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using NLog;
+using NLog.Config;
+using NLog.Targets;
+using Xunit;
+
+// NLog's configuration and DalveRa's logger are process-wide.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace DalveRa.Tests {
+    // Keeps every event it is given; its layout asks NLog to capture the call site.
+    sealed class KeptTarget : TargetWithLayout {
+        public readonly List<LogEventInfo> Events = new List<LogEventInfo>();
+
+        protected override void Write(LogEventInfo logEvent) {
+            Events.Add(logEvent);
+        }
+    }
+
+    public class LoggerTests {
+        private readonly KeptTarget kept = new KeptTarget { Layout = "${callsite}" };
+        private readonly ILogger log;
+
+        public LoggerTests() {
+            var config = new LoggingConfiguration();
+            config.AddRuleForAllLevels(kept);
+            LogManager.Configuration = config;
+            log = Logger.GetLogger("DalveRa.Tests");
+        }
+
+        [Fact]
+        public void GetLoggerSharesOneLoggerUnderTheFirstName() {
+            ILogger other = Logger.GetLogger("Other");
+
+            other.Info("shared");
+
+            Assert.Same(log, other);
+            Assert.Equal("DalveRa.Tests", kept.Events[0].LoggerName);
+        }
+
+        [Fact]
+        public void EachLevelArrivesAtThatLevel() {
+            var levels = new (Action<string> write, LogLevel level)[] {
+                (log.Trace, LogLevel.Trace), (log.Debug, LogLevel.Debug), (log.Info, LogLevel.Info),
+                (log.Warn, LogLevel.Warn), (log.Error, LogLevel.Error), (log.Fatal, LogLevel.Fatal),
+            };
+
+            foreach (var (write, level) in levels) {
+                write(level.Name);
+            }
+
+            foreach (var (_, level) in levels) {
+                var logEvent = kept.Events[level.Ordinal];
+                Assert.Equal(level, logEvent.Level);
+                Assert.Equal(level.Name, logEvent.FormattedMessage);
+            }
+        }
+
+        [Fact]
+        public void ArgumentsFormatTheMessageInTheProvidersCulture() {
+            log.Info("{0} and {1}", "a", "b");
+            log.Info("{0}", new CultureInfo("de-DE"), 1.5);
+
+            Assert.Equal("a and b", kept.Events[0].FormattedMessage);
+            Assert.Equal("1,5", kept.Events[1].FormattedMessage);
+        }
+
+        [Fact]
+        public void ExceptionIsTheEventsExceptionNotAnArgument() {
+            var boom = new InvalidOperationException("boom");
+
+            log.Error(boom, "failed at {0}", "step 3");
+
+            Assert.Same(boom, kept.Events[0].Exception);
+            Assert.Equal("failed at step 3", kept.Events[0].FormattedMessage);
+        }
+
+        [Fact]
+        public void EventDataTypeAndVersionArriveAsProperties() {
+            var data = new { Id = 7 };
+            var boom = new InvalidOperationException("boom");
+
+            log.Info(data, "OrderPlaced", 0);
+            log.Warn(data, "OrderFailed", 2, boom, "order failed");
+            log.Debug((object)null, "Heartbeat", 1, "alive");
+
+            var placed = kept.Events[0].Properties;
+            Assert.Same(data, placed["data"]);
+            Assert.Equal("OrderPlaced", placed["eventType"]);
+            Assert.Equal(0, placed["eventVersion"]);
+            Assert.Same(boom, kept.Events[1].Exception);
+            Assert.Equal("order failed", kept.Events[1].FormattedMessage);
+            Assert.Equal("OrderFailed", kept.Events[1].Properties["eventType"]);
+            Assert.False(kept.Events[2].Properties.ContainsKey("data"));
+            Assert.Equal("alive", kept.Events[2].FormattedMessage);
+        }
+
+        [Fact]
+        public void CallsiteNamesTheCallerNotLogger() {
+            log.Info("where");
+
+            Assert.Equal(typeof(LoggerTests).FullName + "." + nameof(CallsiteNamesTheCallerNotLogger),
+                kept.Layout.Render(kept.Events[0]));
+        }
+    }
+}
