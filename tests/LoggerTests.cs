@@ -49,12 +49,9 @@ namespace DalveRa.Tests {
 
             foreach (var (write, level) in levels) {
                 write(level.Name);
-            }
 
-            foreach (var (_, level) in levels) {
-                var logEvent = kept.Events[level.Ordinal];
-                Assert.Equal(level, logEvent.Level);
-                Assert.Equal(level.Name, logEvent.FormattedMessage);
+                Assert.Equal(level, kept.Events[^1].Level);
+                Assert.Equal(level.Name, kept.Events[^1].FormattedMessage);
             }
         }
 
