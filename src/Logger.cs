@@ -11,6 +11,8 @@ namespace DalveRa {
         /// </summary>
         private static Logger instance;
 		
+		private static readonly object instanceLock = new object();
+		
 		private static NLog.Logger _logger;
 		
 		/// <summary>
@@ -37,9 +39,11 @@ namespace DalveRa {
 		/// GetLogger("A") followed by GetLogger("B") gives two references that both log under "A".
 		/// </summary>
 		public static Logger GetLogger(string loggerName) {
-            if (instance == null) {
-                instance = new Logger(loggerName);
-            }
+			lock (instanceLock) {
+                if (instance == null) {
+                    instance = new Logger(loggerName);
+                }
+			}
 			return instance;
 		}
 		

@@ -1,6 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
+using System.Runtime.Loader;
+using System.Threading;
+using System.Threading.Tasks;
 using NLog;
 using NLog.Config;
 using NLog.Targets;
@@ -38,6 +42,28 @@ namespace DalveRa.Tests {
 
             Assert.Same(log, other);
             Assert.Equal("DalveRa.Tests", kept.Events[0].LoggerName);
+        }
+
+        [Fact]
+        public void FirstGetLoggerFromManyThreadsMakesOneLoggerAndLeavesNLogRunning() {
+            // Each try loads a fresh copy of this library, so that its first GetLogger runs again;
+            // NLog stays shared.
+            for (int attempt = 0; attempt < 100; attempt++) {
+                var fresh = new AssemblyLoadContext("fresh" + attempt).LoadFromAssemblyPath(typeof(Logger).Assembly.Location);
+                var getLogger = fresh.GetType("DalveRa.Logger").GetMethod("GetLogger");
+                var start = new Barrier(8);
+                var loggers = Task.WhenAll(Enumerable.Range(0, 8).Select(_ => Task.Factory.StartNew(() => {
+                    start.SignalAndWait();
+                    return getLogger.Invoke(null, new object[] { "Raced" });
+                }, TaskCreationOptions.LongRunning))).Result;
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+
+                loggers[0].GetType().GetMethod("Info", new[] { typeof(string) }).Invoke(loggers[0], new object[] { "still on" });
+
+                Assert.All(loggers, one => Assert.Same(loggers[0], one));
+                Assert.Equal("still on", kept.Events[^1].FormattedMessage);
+            }
         }
 
         [Fact]
